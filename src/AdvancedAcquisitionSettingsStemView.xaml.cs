@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.ComponentModel.Composition;
 
 using Rendario.Applications.Perseus.Common.Views;
-using Rendario.Applications.Perseus.Common.ViewModels;
 
 using Rendario.Applications.Perseus.Plugin.TEM.ViewModels;
 

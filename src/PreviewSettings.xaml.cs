@@ -1,12 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
-using Rendario.Applications.Perseus.Common;
-using Rendario.Applications.Perseus.Common.Model;
 using Rendario.Applications.Perseus.Common.Views;
-using Rendario.Applications.Perseus.Common.ViewModels;
 using System.ComponentModel.Composition;
 
-using Rendario.Applications.Perseus.Plugin.TEM.Model;
 using Rendario.Applications.Perseus.Plugin.TEM;
 
 

@@ -4,10 +4,8 @@ using System.Windows.Controls;
 
 using Rendario.Applications.Perseus.Plugin.TEM.ViewModels;
 using Rendario.Applications.Perseus.Common.Views;
-using Rendario.Applications.Perseus.Common.ViewModels;
 using System.ComponentModel.Composition;
 
-using Rendario.Applications.Perseus.Plugin.TEM.Model;
 
 
 
