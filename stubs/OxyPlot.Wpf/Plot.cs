@@ -2,7 +2,9 @@
 // PlotModel and hands its title, axes, series and calls to it; it draws nothing.
 namespace OxyPlot.Wpf
 {
+    using System;
     using System.Collections;
+    using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.Collections.Specialized;
     using System.Linq;
@@ -20,8 +22,8 @@ namespace OxyPlot.Wpf
 
         public Plot()
         {
-            this.Axes.CollectionChanged += this.OnAxesChanged;
-            this.Series.CollectionChanged += this.OnSeriesChanged;
+            this.Axes.CollectionChanged += (sender, e) => this.Join(e, this.Model.Axes, (LinearAxis axis) => axis.InternalAxis);
+            this.Series.CollectionChanged += (sender, e) => this.Join(e, this.Model.Series, (LineSeries series) => series.InternalSeries);
         }
 
         /// <summary>
@@ -49,33 +51,22 @@ namespace OxyPlot.Wpf
         /// </summary>
         public void InvalidatePlot(bool updateData) => ((IPlotModel)this.Model).Update(updateData);
 
-        private void OnAxesChanged(object sender, NotifyCollectionChangedEventArgs e)
+        /// <summary>
+        /// Makes the added items logical children of the plot and puts the OxyPlot.Core elements
+        /// that they stand for into the model; removed items are taken out of both.
+        /// </summary>
+        private void Join<TItem, TElement>(NotifyCollectionChangedEventArgs e, ICollection<TElement> modelElements, Func<TItem, TElement> element)
         {
-            foreach (LinearAxis axis in e.OldItems ?? new object[0])
+            foreach (TItem item in e.OldItems ?? new object[0])
             {
-                this.RemoveLogicalChild(axis);
-                this.Model.Axes.Remove(axis.InternalAxis);
+                this.RemoveLogicalChild(item);
+                modelElements.Remove(element(item));
             }
 
-            foreach (LinearAxis axis in e.NewItems ?? new object[0])
+            foreach (TItem item in e.NewItems ?? new object[0])
             {
-                this.AddLogicalChild(axis);
-                this.Model.Axes.Add(axis.InternalAxis);
-            }
-        }
-
-        private void OnSeriesChanged(object sender, NotifyCollectionChangedEventArgs e)
-        {
-            foreach (LineSeries series in e.OldItems ?? new object[0])
-            {
-                this.RemoveLogicalChild(series);
-                this.Model.Series.Remove(series.InternalSeries);
-            }
-
-            foreach (LineSeries series in e.NewItems ?? new object[0])
-            {
-                this.AddLogicalChild(series);
-                this.Model.Series.Add(series.InternalSeries);
+                this.AddLogicalChild(item);
+                modelElements.Add(element(item));
             }
         }
     }
