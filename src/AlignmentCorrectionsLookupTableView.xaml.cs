@@ -26,10 +26,11 @@ namespace Rendario.Applications.Perseus.Plugin.TEM.Views
                 return;
             }
 
-            // e.Handled is left false, so the grid still runs its own Return handling after focus
+            // The key is handled, so the grid does not run its own Return handling after focus
             // moves.
             uuIDataGrid.MoveFocus(
                 new TraversalRequest(FocusNavigationDirection.Next));
+            e.Handled = true;
         }
     }
 }

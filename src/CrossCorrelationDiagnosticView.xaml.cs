@@ -12,9 +12,8 @@ namespace Rendario.Applications.Perseus.Plugin.TEM.Views
     public partial class CrossCorrelationGraphicsControl : UserControl
     {
         /// <summary>
-        /// This default collection is created once, when the class loads, and is shared by every
-        /// instance that never sets ArrowDataList. Adding items to it on one control therefore
-        /// shows them on all such controls.
+        /// Each instance gets its own collection in the constructor, so arrows added through one
+        /// control do not show on another.
         /// </summary>
         public static readonly DependencyProperty ArrowDataListProperty =
 	        DependencyProperty.Register("ArrowDataList", typeof(ObservableCollection<ArrowData>), typeof(CrossCorrelationGraphicsControl), new PropertyMetadata(new ObservableCollection<ArrowData>()));
@@ -113,6 +112,7 @@ namespace Rendario.Applications.Perseus.Plugin.TEM.Views
         {
             // Loads the XAML markup that presents the bound arrow, circle and cross data.
             InitializeComponent();
+            SetCurrentValue(ArrowDataListProperty, new ObservableCollection<ArrowData>());
         }
     }
 }

@@ -98,6 +98,7 @@ namespace Rendario.Applications.Perseus.Plugin.TEM.Views
             if (e.Key == Key.Return && sender is UUIDataGrid uuiDataGrid)
             {
                 uuiDataGrid.MoveFocus(new TraversalRequest(FocusNavigationDirection.Next));
+                e.Handled = true;
             }
         }
 

@@ -29,8 +29,8 @@ namespace Rendario.Applications.Perseus.Plugin.TEM.Views.Converters
             }
 
             // One decimal place with the unit after a space, e.g. 12.345 and "nm" give "12.3 nm";
-            // the current thread culture picks the decimal separator, not the culture argument.
-            return string.Format("{0:0.0} {1}", value, parameter);
+            // the culture argument picks the decimal separator, as it does in ConvertBack.
+            return string.Format(culture, "{0:0.0} {1}", value, parameter);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Windows;
 using System.Windows.Data;
 
 namespace Rendario.Applications.Perseus.Plugin.TEM.Views.Converters
@@ -58,36 +59,41 @@ namespace Rendario.Applications.Perseus.Plugin.TEM.Views.Converters
 		/// <param name="targetType">The target type.</param>
 		/// <param name="parameter">The converter parameter.</param>
 		/// <param name="culture">The culture info.</param>
-		/// <returns>The magnification value, or null.</returns>
+		/// <returns>The magnification value, null for null, or DependencyProperty.UnsetValue for text that does not parse.</returns>
 		public object ConvertBack(
 			object value,
 			Type targetType,
 			object parameter,
 			CultureInfo culture)
 		{
-			// Only a FormatException is caught, so text outside the Int32 range still throws an
-			// OverflowException.
+			// Text that is not a number, or is outside the Int32 range, leaves the source unchanged.
 			object returnVal;
 			//Can't convert null.
 			if (value != null)
 			{
-				// "1500x" parses back to 1500.0; any prefix that was added in Convert is not
-				// removed, so "Mag: 1500x" comes back as null.
+				// "1500x" parses back to 1500.0; the prefix that Convert adds is removed first, so
+				// with parameter "Mag: " the text "Mag: 1500x" does too.
+				string text = (string) value;
+				string param = parameter == null ? string.Empty : parameter.ToString();
+				if (text.StartsWith(param, StringComparison.Ordinal))
+				{
+					text = text.Substring(param.Length);
+				}
 				try
 				{
 					//Convert to int, remove the multiplier char.
-					returnVal = (double)Int32.Parse(((string) value).Replace(MultiplierChar,
+					returnVal = (double)Int32.Parse(text.Replace(MultiplierChar,
 						string.Empty), culture);
 				}
-				catch (FormatException)
+				catch (Exception ex) when (ex is FormatException || ex is OverflowException)
 				{
-					//Recover from a format exception and fail gracefully.
-					returnVal = null;
+					//Recover from a format or overflow exception and fail gracefully.
+					returnVal = DependencyProperty.UnsetValue;
 				}
 			}
 			else
 			{
-				// A null value gives null, just as unparsable text does.
+				// A null value gives null.
 				return null;
 			}
 
