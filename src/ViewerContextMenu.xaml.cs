@@ -1,11 +1,11 @@
 namespace Rendario.Applications.Perseus.Plugin.TEM.Views
 {
-    using UserControl = System.Windows.Controls.Menu;
+    using System.Windows.Controls;
 
     /// <summary>
     /// Interaction logic for ViewerContextMenu.xaml
     /// </summary>
-    public partial class ViewerContextMenu : UserControl
+    public partial class ViewerContextMenu : Menu
     {
         public ViewerContextMenu()
         {
