@@ -21,14 +21,14 @@ namespace Rendario.Applications.Perseus.Plugin.TEM.Views
         {
             // Keys other than Return, and senders that are not a UUIDataGrid, are ignored.
             if (e.Key != Key.Return
-                || !( sender is UnifiedUI.Controls.UUIDataGrid uuIDataGrid))
+                || !( sender is UnifiedUI.Controls.UUIDataGrid uuiDataGrid))
             {
                 return;
             }
 
             // The key is handled, so the grid does not run its own Return handling after focus
             // moves.
-            uuIDataGrid.MoveFocus(
+            uuiDataGrid.MoveFocus(
                 new TraversalRequest(FocusNavigationDirection.Next));
             e.Handled = true;
         }

@@ -119,23 +119,23 @@ namespace Rendario.Applications.Perseus.Plugin.TEM.Views
 
         private static void OnItemsChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
-            if (sender is TilingCorrectionsControl _this)
+            if (sender is TilingCorrectionsControl control)
             {
                 // Unsubscribing from the replaced collection keeps it from holding this control
                 // alive and from raising stale updates.
-                if (e.OldValue is ObservableCollection<TilingCorrection> old)
+                if (e.OldValue is ObservableCollection<TilingCorrection> oldItems)
                 {
-                    old.CollectionChanged -= _this.OnItemsCollectionChanged;
+                    oldItems.CollectionChanged -= control.OnItemsCollectionChanged;
                 }
 
-                if (e.NewValue is ObservableCollection<TilingCorrection> @new)
+                if (e.NewValue is ObservableCollection<TilingCorrection> newItems)
                 {
-                    @new.CollectionChanged += _this.OnItemsCollectionChanged;
+                    newItems.CollectionChanged += control.OnItemsCollectionChanged;
                 }
 
                 // Swapping the collection can change CanDeleteAll without any CollectionChanged
                 // event, so the command is refreshed here too.
-                _this.DeleteAllCorrectionsCommand.RaiseCanExecuteChanged();
+                control.DeleteAllCorrectionsCommand.RaiseCanExecuteChanged();
             }
         }
 

@@ -12,11 +12,11 @@ namespace Rendario.Applications.Perseus.Plugin.TEM.Views.Converters
 	{
 		public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
 		{
-			if (value is IEnumerable enumerable1)
+			if (value is IEnumerable enumerable)
 			{
 				// Bindings in the view rely on the property names EnunValue and DisplayString as
 				// spelled here.
-				return enumerable1
+				return enumerable
 					.Cast<object>()
 					.Select(e => new { EnunValue = e, DisplayString = GetResourceStringForEnum(e) })
 					.ToList();
