@@ -35,11 +35,8 @@ namespace Rendario.Applications.Perseus.Plugin.TEM.Views.AutoFunctions
 			// view is hidden and never started here.
 			if (viewModel != null)
 			{
-				//Get the new value.
-				var isVisible = e.NewValue;
-
 				//If this was visible and is now false, it's hidden.
-				if (isVisible is bool && (bool) isVisible == false)
+				if (e.NewValue is false)
 				{
 					//Ensure that the view model hasn't been left in an unclosed state by the view going away under its feet.
 					//Finish the selection if it is in progress.
