@@ -7,7 +7,7 @@ using Rendario.Applications.Perseus.Plugin.TEM.Manager;
 namespace Rendario.Applications.Perseus.Plugin.TEM.Views
 {
     /// <summary>
-    /// Interaction logic for CrossCorrelationGraphicsControl.xaml
+    /// Interaction logic for CrossCorrelationDiagnosticView.xaml
     /// </summary>
     public partial class CrossCorrelationGraphicsControl : UserControl
     {

@@ -3,7 +3,7 @@ using Maps.Plugins.Views;
 namespace Rendario.Applications.Perseus.Plugin.TEM.Views.AutoFunctions
 {
 	/// <summary>
-	/// Interaction logic for AutoFocusSettingsViewTEM.xaml
+	/// Interaction logic for AutoFocusSettingsViewTem.xaml
 	/// </summary>
 	public partial class AutoFocusSettingsViewTem : UserControlBase
 	{
